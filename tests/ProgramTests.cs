@@ -18,12 +18,13 @@ public class ProgramTests
     [Fact]
     public void GetFolderPrintsByteTotalOrZero()
     {
-        var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
-        File.WriteAllText(Path.Combine(dir.FullName, "a"), "abc");
-        File.WriteAllText(Path.Combine(dir.CreateSubdirectory("s").FullName, "b"), "defgh");
-        Assert.Equal("8", Run("getFolder", dir.FullName));
-        dir.Delete(true);
-        Assert.Equal("0", Run("getFolder", dir.FullName));
+        var dir = Path.GetTempPath() + Path.GetRandomFileName();
+        Directory.CreateDirectory(dir + "/s");
+        File.WriteAllText(dir + "/a", "abc");
+        File.WriteAllText(dir + "/s/b", "defgh");
+        Assert.Equal("8", Run("getFolder", dir));
+        Directory.Delete(dir, true);
+        Assert.Equal("0", Run("getFolder", dir));
     }
 
     [Fact]
@@ -32,7 +33,7 @@ public class ProgramTests
         Clipboard.Clear();
         Run("ClipboardHelper");
         Assert.False(Clipboard.ContainsFileDropList());
-        Run("ClipboardHelper", "/tmp/a b", "/tmp/c");
-        Assert.Equal(new[] { "/tmp/a b", "/tmp/c" }, Clipboard.GetFileDropList().Cast<string>());
+        Run("ClipboardHelper", "a b", "c");
+        Assert.Equal(new[] { "a b", "c" }, Clipboard.GetFileDropList().Cast<string>());
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 
@@ -8,7 +9,7 @@ internal class Program
     {
         DirectoryInfo d = new DirectoryInfo(folderPath);
 
-        long totalSize = d.EnumerateFiles("*", SearchOption.AllDirectories)
+        long totalSize = GetFiles(d)
                   .AsParallel()
                   .Sum(file =>
                   {
@@ -23,6 +24,17 @@ internal class Program
                   });
 
         return totalSize;
+    }
+    static IEnumerable<FileInfo> GetFiles(DirectoryInfo d)
+    {
+        try
+        {
+            return d.GetFiles().Concat(d.GetDirectories().SelectMany(GetFiles));
+        }
+        catch (UnauthorizedAccessException)
+        {
+            return new FileInfo[0];
+        }
     }
     static void Main(string[] args)
     {

@@ -41,8 +41,7 @@ internal class Program
         var folderPath = args.Length > 0 ? args[0] : null;
         if (Directory.Exists(folderPath))
         {
-            long totalSize = 0;
-            totalSize = GetDirectorySize(folderPath);
+            long totalSize = GetDirectorySize(folderPath);
             Console.WriteLine(totalSize);
         }
         else
